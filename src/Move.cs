@@ -1,0 +1,30 @@
+[global::System.Serializable]
+public partial class Move : global::UnityEngine.MonoBehaviour {
+    public Move() {
+        distance = 0.1f;
+        time = 0.1f;
+    }
+    public virtual void Start() {
+    }
+    public virtual void fire() {
+      global::UnityEngine.MonoBehaviour.print("I fired!");
+    }
+    public virtual void Update() {
+      if (global::UnityEngine.Input.GetKey("w")) {
+        // Adds distance*time each frame without deltaTime scaling; the defaults give 0.01 units
+        // per frame.
+        float num = this.transform.position.x + distance * time;
+        global::UnityEngine.Vector3 vector = this.transform.position;
+        float num2;
+        vector.x = (num2 = num);
+        global::UnityEngine.Vector3 vector2;
+        transform.position = (vector2 = vector);
+      }
+      // GetKeyDown is true only on the press frame, so holding s fires once.
+      if (global::UnityEngine.Input.GetKeyDown("s")) {
+        fire();
+      }
+    }
+    public virtual void Main() {
+    }
+}
