@@ -1,5 +1,6 @@
 [global::System.Serializable]
 public partial class Move : global::UnityEngine.MonoBehaviour {
+    public float distance, time;
     public Move() {
         distance = 0.1f;
         time = 0.1f;
