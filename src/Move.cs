@@ -16,10 +16,8 @@ public partial class Move : global::UnityEngine.MonoBehaviour {
         // per frame.
         float num = this.transform.position.x + distance * time;
         global::UnityEngine.Vector3 vector = this.transform.position;
-        float num2;
-        vector.x = (num2 = num);
-        global::UnityEngine.Vector3 vector2;
-        transform.position = (vector2 = vector);
+        vector.x = num;
+        transform.position = vector;
       }
       // GetKeyDown is true only on the press frame, so holding s fires once.
       if (global::UnityEngine.Input.GetKeyDown("s")) {
